@@ -30,10 +30,12 @@ namespace HelpDesk
 
         private void RadPanelAbout_Paint(object sender, PaintEventArgs e)
         {
-            Pen pen = new Pen(Color.FromArgb(70, 70, 70));
-            // Panel coordinates; x 13 to 613 matches the labels' left edge and 600-pixel width.
-            e.Graphics.DrawLine(pen, new Point(13, 92), new Point(613, 92));
-            e.Graphics.DrawLine(pen, new Point(13, 475), new Point(613, 475));
+            using (Pen pen = new Pen(Color.FromArgb(70, 70, 70)))
+            {
+                // Panel coordinates; x 13 to 613 matches the labels' left edge and 600-pixel width.
+                e.Graphics.DrawLine(pen, new Point(13, 92), new Point(613, 92));
+                e.Graphics.DrawLine(pen, new Point(13, 336), new Point(613, 336));
+            }
         }
 
         private void launchURL_Click(object sender, EventArgs e)
