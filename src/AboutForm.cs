@@ -16,11 +16,9 @@ namespace HelpDesk
 
             // Must follow InitializeComponent, which sets this text primitive to TopLeft; this
             // overrides it to MiddleLeft.
-            TextPrimitive element = (TextPrimitive)this.radLabelDescription.LabelElement.Children[2].Children[1];
-            element.TextAlignment = ContentAlignment.MiddleLeft;
+            ((TextPrimitive)this.radLabelDescription.LabelElement.Children[2].Children[1]).TextAlignment = ContentAlignment.MiddleLeft;
 
-            TextPrimitive element2 = (TextPrimitive)this.radLabelVersion.LabelElement.Children[2].Children[1];
-            element2.TextAlignment = ContentAlignment.MiddleLeft;
+            ((TextPrimitive)this.radLabelVersion.LabelElement.Children[2].Children[1]).TextAlignment = ContentAlignment.MiddleLeft;
         }
 
         private void radButtonClose_Click(object sender, EventArgs e)
@@ -40,9 +38,8 @@ namespace HelpDesk
 
         private void launchURL_Click(object sender, EventArgs e)
         {
-            string path = "http://www.telerik.com/products/winforms";
             // Process.Start hands the URL to the shell, opening the default browser.
-            Process.Start(path);
+            Process.Start("http://www.telerik.com/products/winforms");
         }
     }
 }
