@@ -101,8 +101,8 @@ namespace HelpDesk
 			// radLabelLink.RootElement
 			// 
 			((Telerik.WinControls.UI.RadLabelElement)(this.radLabelLink.GetChildAt(0))).Text = "www.telerik.com";
-            ((Telerik.WinControls.RadElement)(this.radLabelLink.GetChildAt(0))).StretchHorizontally = false;
-            ((Telerik.WinControls.RadElement)(this.radLabelLink.GetChildAt(0))).StretchVertically = false;
+            this.radLabelLink.GetChildAt(0).StretchHorizontally = false;
+            this.radLabelLink.GetChildAt(0).StretchVertically = false;
             ((Telerik.WinControls.Primitives.TextPrimitive)(this.radLabelLink.GetChildAt(0).GetChildAt(2).GetChildAt(1))).TextWrap = true;
 			((Telerik.WinControls.Primitives.TextPrimitive)(this.radLabelLink.GetChildAt(0).GetChildAt(2).GetChildAt(1))).TextAlignment = System.Drawing.ContentAlignment.TopLeft;
 			((Telerik.WinControls.VisualElement)(this.radLabelLink.GetChildAt(0).GetChildAt(2).GetChildAt(1))).ForeColor = System.Drawing.Color.FromArgb(103, 103, 103);
@@ -126,8 +126,8 @@ namespace HelpDesk
 			((Telerik.WinControls.UI.RadLabelElement)(this.radLabelTelerik.GetChildAt(0))).TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
 			((Telerik.WinControls.UI.RadLabelElement)(this.radLabelTelerik.GetChildAt(0))).Text = "Copyright 2002-2015 @ Telerik. All rights reserved | Telerik Inc. Boston, MA 460" +
     " Totten Pond Rd, Suite 640 Waltham, MA 02451";
-            ((Telerik.WinControls.RadElement)(this.radLabelTelerik.GetChildAt(0))).StretchHorizontally = false;
-            ((Telerik.WinControls.RadElement)(this.radLabelTelerik.GetChildAt(0))).StretchVertically = false;
+            this.radLabelTelerik.GetChildAt(0).StretchHorizontally = false;
+            this.radLabelTelerik.GetChildAt(0).StretchVertically = false;
             ((Telerik.WinControls.Layouts.ImageAndTextLayoutPanel)(this.radLabelTelerik.GetChildAt(0).GetChildAt(2))).TextAlignment = System.Drawing.ContentAlignment.TopLeft;
             ((Telerik.WinControls.Primitives.TextPrimitive)(this.radLabelTelerik.GetChildAt(0).GetChildAt(2).GetChildAt(1))).TextWrap = true;
 			((Telerik.WinControls.Primitives.TextPrimitive)(this.radLabelTelerik.GetChildAt(0).GetChildAt(2).GetChildAt(1))).TextAlignment = System.Drawing.ContentAlignment.TopLeft;
@@ -149,11 +149,11 @@ namespace HelpDesk
 			// radLabelDescription.RootElement
 			// 
 			((Telerik.WinControls.UI.RadLabelElement)(this.radLabelDescription.GetChildAt(0))).Text = resources.GetString("resource.Text");
-            ((Telerik.WinControls.RadElement)(this.radLabelDescription.GetChildAt(0))).AutoSizeMode = Telerik.WinControls.RadAutoSizeMode.WrapAroundChildren;
+            this.radLabelDescription.GetChildAt(0).AutoSizeMode = Telerik.WinControls.RadAutoSizeMode.WrapAroundChildren;
             ((Telerik.WinControls.Primitives.TextPrimitive)(this.radLabelDescription.GetChildAt(0).GetChildAt(2).GetChildAt(1))).TextWrap = true;
 			((Telerik.WinControls.Primitives.TextPrimitive)(this.radLabelDescription.GetChildAt(0).GetChildAt(2).GetChildAt(1))).TextAlignment = System.Drawing.ContentAlignment.TopLeft;
 			((Telerik.WinControls.VisualElement)(this.radLabelDescription.GetChildAt(0).GetChildAt(2).GetChildAt(1))).BackColor = System.Drawing.Color.White;
-			((Telerik.WinControls.Primitives.TextPrimitive)(this.radLabelDescription.GetChildAt(0).GetChildAt(2).GetChildAt(1))).AutoSizeMode = Telerik.WinControls.RadAutoSizeMode.WrapAroundChildren;
+			this.radLabelDescription.GetChildAt(0).GetChildAt(2).GetChildAt(1).AutoSizeMode = Telerik.WinControls.RadAutoSizeMode.WrapAroundChildren;
 			// 
 			// pictureBoxRadControls
 			// 
@@ -182,10 +182,10 @@ namespace HelpDesk
 			this.radLabelVersion.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
 			((Telerik.WinControls.UI.RadLabelElement)(this.radLabelVersion.GetChildAt(0))).TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
 			((Telerik.WinControls.UI.RadLabelElement)(this.radLabelVersion.GetChildAt(0))).Text = "Q3 2015, released 09/30/2015";
-			((Telerik.WinControls.RadElement)(this.radLabelVersion.GetChildAt(0))).AutoSizeMode = Telerik.WinControls.RadAutoSizeMode.WrapAroundChildren;
+			this.radLabelVersion.GetChildAt(0).AutoSizeMode = Telerik.WinControls.RadAutoSizeMode.WrapAroundChildren;
 			((Telerik.WinControls.Primitives.TextPrimitive)(this.radLabelVersion.GetChildAt(0).GetChildAt(2).GetChildAt(1))).TextWrap = true;
 			((Telerik.WinControls.Primitives.TextPrimitive)(this.radLabelVersion.GetChildAt(0).GetChildAt(2).GetChildAt(1))).TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
-			((Telerik.WinControls.Primitives.TextPrimitive)(this.radLabelVersion.GetChildAt(0).GetChildAt(2).GetChildAt(1))).AutoSizeMode = Telerik.WinControls.RadAutoSizeMode.WrapAroundChildren;
+			this.radLabelVersion.GetChildAt(0).GetChildAt(2).GetChildAt(1).AutoSizeMode = Telerik.WinControls.RadAutoSizeMode.WrapAroundChildren;
 			// 
 			// AboutForm
 			// 
